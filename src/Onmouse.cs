@@ -88,7 +88,7 @@ public class Onmouse : MonoBehaviour
 			} 
 		}
 		if (transform.name == "Rate") {
-			Application.OpenURL("https://play.google.com/store/apps/details?id=com.syvotor.megacasinoworldfree");
+			Application.OpenURL(Link);
 
 		}
 

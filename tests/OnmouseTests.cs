@@ -51,7 +51,7 @@ public class OnmouseTests
 	[Fact]
 	public void RateOpensTheStorePageAndExitQuits ()
 	{
-		Assert.Equal ("OpenURL https://play.google.com/store/apps/details?id=com.syvotor.megacasinoworldfree", Send ("Menu", "Rate", Click)[1]);
+		Assert.Equal ("OpenURL https://play.google.com/store/apps/details?id=com.evrevik.hopinhoop", Send ("Menu", "Rate", Click)[1]);
 		Assert.Equal ("Quit", Send ("Menu", "Exit", Click)[1]);
 	}
 }
